@@ -175,9 +175,10 @@ namespace TortaTor
                         // Well we have a completed task here...
                         doneFiles++;
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        // A file that fails is skipped
+                        // A file that fails is skipped, and the user is told which one stays and why
+                        MessageBox.Show(String.Format("Could not shred: {0}\n{1}", thisFile, ex.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     // Shown after every attempted file, including failed ones, so the number can
                     // stay the same.

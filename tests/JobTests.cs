@@ -234,8 +234,11 @@ namespace TortaTor.Tests
             File.Delete(sGone);
             using (new FileStream(sLocked, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
-                Assert.Equal(new[] { "Shred: 3 file(s)?", "Complete! 1 files shredded." },
-                    Answer(Item("stripMain_btnStartShred").PerformClick, Press("Yes"), Press("OK")));
+                List<string> seen = Answer(Item("stripMain_btnStartShred").PerformClick, Press("Yes"), Press("OK"), Press("OK"));
+                Assert.Equal(3, seen.Count);
+                Assert.Equal("Shred: 3 file(s)?", seen[0]);
+                Assert.StartsWith("Could not shred: " + sLocked + "\n", seen[1]);
+                Assert.Equal("Complete! 1 files shredded.", seen[2]);
             }
             Assert.False(File.Exists(sDone));
             Assert.Equal(new byte[10], File.ReadAllBytes(sLocked));
